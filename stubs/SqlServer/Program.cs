@@ -1,0 +1,101 @@
+// Stand-in for Microsoft SQL Server, the LEOSS database (a server that can't be had here).
+// It listens on a loopback port and speaks enough TDS 7.4 for the framework's System.Data.SqlClient
+// (TdsSession.cs), hands the SQL to SQLite in the given file, and rewrites only the T-SQL that the
+// project's statements use. The tables come from the schema file at start.
+// Usage: dotnet LeossSqlServer.dll <port> <database file> <schema file>
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Microsoft.Data.Sqlite;
+
+static class Program
+{
+    static int Main(string[] args)
+    {
+        if (args.Length != 3)
+        {
+            Console.Error.WriteLine("usage: LeossSqlServer <port> <database file> <schema file>");
+            return 2;
+        }
+
+        string connectionString = new SqliteConnectionStringBuilder { DataSource = args[1], DefaultTimeout = 30 }.ToString();
+        using (SqliteConnection db = OpenDatabase(connectionString))
+        {
+            string schema = string.Join("\n", File.ReadAllLines(args[2]).Where(line => !line.TrimStart().StartsWith("--")));
+            foreach (string statement in schema.Split(';').Where(s => s.Trim().Length > 0))
+            {
+                using (SqliteCommand command = db.CreateCommand())
+                {
+                    command.CommandText = TSql.Rewrite(statement);
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
+
+        TcpListener listener = new TcpListener(IPAddress.Loopback, int.Parse(args[0]));
+        listener.Start();
+        Console.WriteLine("LEOSS SQL Server stand-in listening on 127.0.0.1:" + args[0]);
+        while (true)
+        {
+            TcpClient client = listener.AcceptTcpClient();
+            new Thread(() => new TdsSession(client, OpenDatabase(connectionString)).Run()) { IsBackground = true }.Start();
+        }
+    }
+
+    static SqliteConnection OpenDatabase(string connectionString)
+    {
+        SqliteConnection db = new SqliteConnection(connectionString);
+        db.Open();
+        db.CreateFunction("getdate", () => TSql.Format(DateTime.Now));
+        db.CreateFunction("dateadd", (string part, long amount, string date) => TSql.DateAdd(part, amount, date));
+        db.CreateFunction("convert13", (string date) => date == null ? null : DateTime.Parse(date, CultureInfo.InvariantCulture).ToString("dd MMM yyyy HH:mm:ss:fff", CultureInfo.InvariantCulture));
+        return db;
+    }
+}
+
+/// <summary>
+/// The T-SQL that the project's statements and schema use, rewritten for SQLite.
+/// </summary>
+static class TSql
+{
+    public static string Format(DateTime date)
+    {
+        return date.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+    }
+
+    public static string DateAdd(string part, long amount, string date)
+    {
+        DateTime from = DateTime.Parse(date, CultureInfo.InvariantCulture);
+        switch (part.ToLowerInvariant())
+        {
+            case "day": return Format(from.AddDays(amount));
+            case "hour": return Format(from.AddHours(amount));
+            case "minute": return Format(from.AddMinutes(amount));
+            default: throw new NotSupportedException("DATEADD " + part);
+        }
+    }
+
+    public static string Rewrite(string sql)
+    {
+        // CONVERT(VARCHAR(30), x, 13) -> convert13(x): style 13 is "dd mon yyyy hh:mi:ss:mmm"
+        sql = Regex.Replace(sql, @"CONVERT\s*\(\s*N?VARCHAR\s*(\(\s*\d+\s*\))?\s*,\s*(?<expr>\w+(\s*\(\s*\))?)\s*,\s*13\s*\)", "convert13(${expr})", RegexOptions.IgnoreCase);
+        // DATEADD(day, n, x): the date part becomes a string argument
+        sql = Regex.Replace(sql, @"DATEADD\s*\(\s*(\w+)\s*,", "dateadd('$1',", RegexOptions.IgnoreCase);
+        // INSERT ... OUTPUT INSERTED.col VALUES (...) -> INSERT ... VALUES (...) RETURNING col
+        Match output = Regex.Match(sql, @"OUTPUT\s+INSERTED\.(\w+)", RegexOptions.IgnoreCase);
+        if (output.Success)
+        {
+            sql = sql.Remove(output.Index, output.Length).TrimEnd().TrimEnd(';') + " RETURNING " + output.Groups[1].Value;
+        }
+        // Schema: identity keys, NVARCHAR(MAX), and tables that a former start already made
+        sql = Regex.Replace(sql, @"\bINT\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)\s+PRIMARY\s+KEY", "INTEGER PRIMARY KEY AUTOINCREMENT", RegexOptions.IgnoreCase);
+        sql = Regex.Replace(sql, @"\(\s*MAX\s*\)", "", RegexOptions.IgnoreCase);
+        sql = Regex.Replace(sql, @"^\s*CREATE\s+TABLE\s+", "CREATE TABLE IF NOT EXISTS ", RegexOptions.IgnoreCase);
+        return sql;
+    }
+}
