@@ -177,7 +177,7 @@ namespace RenvoMex.SelmeNo.Manager.Domain
             {
                 byte[] buffer = new byte[1];
 
-                int result = siemensClient.ReadArea(S7Consts.S7AreaDB, Datablock, startByte + (int)bit, 1, S7Consts.S7WLBit, buffer);
+                int result = siemensClient.ReadArea(S7Consts.S7AreaDB, Datablock, (startByte * 8) + (int)bit, 1, S7Consts.S7WLBit, buffer);
 
                 if (result != 0)
                 {
