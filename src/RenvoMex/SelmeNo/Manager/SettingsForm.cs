@@ -285,10 +285,18 @@ namespace RenvoMex.SelmeNo.Manager
 				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_AntenaOutputChannel_2 = (cbMainRFIDReader_AntenaOutputChannel_2.SelectedItem == null) ? (int)StaticValues.RFIDAntenaOutputs4Port[1] : (int)cbMainRFIDReader_AntenaOutputChannel_2.SelectedItem;
 				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_AntenaOutputChannel_3 = (cbMainRFIDReader_AntenaOutputChannel_3.SelectedItem == null) ? (int)StaticValues.RFIDAntenaOutputs4Port[2] : (int)cbMainRFIDReader_AntenaOutputChannel_3.SelectedItem;
 				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_AntenaOutputChannel_4 = (cbMainRFIDReader_AntenaOutputChannel_4.SelectedItem == null) ? (int)StaticValues.RFIDAntenaOutputs4Port[3] : (int)cbMainRFIDReader_AntenaOutputChannel_4.SelectedItem;
+				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_AntenaOutputChannel_5 = (cbMainRFIDReader_AntenaOutputChannel_5.SelectedItem == null) ? (int)StaticValues.RFIDAntenaOutputs8Port[4] : (int)cbMainRFIDReader_AntenaOutputChannel_5.SelectedItem;
+				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_AntenaOutputChannel_6 = (cbMainRFIDReader_AntenaOutputChannel_6.SelectedItem == null) ? (int)StaticValues.RFIDAntenaOutputs8Port[5] : (int)cbMainRFIDReader_AntenaOutputChannel_6.SelectedItem;
+				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_AntenaOutputChannel_7 = (cbMainRFIDReader_AntenaOutputChannel_7.SelectedItem == null) ? (int)StaticValues.RFIDAntenaOutputs8Port[6] : (int)cbMainRFIDReader_AntenaOutputChannel_7.SelectedItem;
+				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_AntenaOutputChannel_8 = (cbMainRFIDReader_AntenaOutputChannel_8.SelectedItem == null) ? (int)StaticValues.RFIDAntenaOutputs8Port[7] : (int)cbMainRFIDReader_AntenaOutputChannel_8.SelectedItem;
 				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_DiscriminateAntena_1 = cbMainRFIDReader_DiscriminateAntena_1.Checked;
 				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_DiscriminateAntena_2 = cbMainRFIDReader_DiscriminateAntena_2.Checked;
 				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_DiscriminateAntena_3 = cbMainRFIDReader_DiscriminateAntena_3.Checked;
 				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_DiscriminateAntena_4 = cbMainRFIDReader_DiscriminateAntena_4.Checked;
+				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_DiscriminateAntena_5 = cbMainRFIDReader_DiscriminateAntena_5.Checked;
+				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_DiscriminateAntena_6 = cbMainRFIDReader_DiscriminateAntena_6.Checked;
+				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_DiscriminateAntena_7 = cbMainRFIDReader_DiscriminateAntena_7.Checked;
+				appSettings.MainRFIDReaderSettings.cbMainRFIDReader_DiscriminateAntena_8 = cbMainRFIDReader_DiscriminateAntena_8.Checked;
 
 				// Siemens
 				appSettings.SiemensSettings.txtSiemensIP = txtSiemensIP.Text;
