@@ -313,6 +313,7 @@ namespace RenvoMex.SelmeNo.Manager
 			this.powerMainRFIDReader_Antena_8.Text = "Vrednost";
 			this.powerMainRFIDReader_Antena_8.TransmitPowerValues = null;
 			this.powerMainRFIDReader_Antena_8.Value = 50;
+			this.powerMainRFIDReader_Antena_8.ValueChanged += new System.EventHandler(this.powerMainRFIDReader_Antena_8_ValueChanged);
 			// 
 			// label9
 			// 
@@ -352,6 +353,7 @@ namespace RenvoMex.SelmeNo.Manager
 			this.powerMainRFIDReader_Antena_7.Text = "Vrednost";
 			this.powerMainRFIDReader_Antena_7.TransmitPowerValues = null;
 			this.powerMainRFIDReader_Antena_7.Value = 50;
+			this.powerMainRFIDReader_Antena_7.ValueChanged += new System.EventHandler(this.powerMainRFIDReader_Antena_7_ValueChanged);
 			// 
 			// label8
 			// 
@@ -391,6 +393,7 @@ namespace RenvoMex.SelmeNo.Manager
 			this.powerMainRFIDReader_Antena_6.Text = "Vrednost";
 			this.powerMainRFIDReader_Antena_6.TransmitPowerValues = null;
 			this.powerMainRFIDReader_Antena_6.Value = 50;
+			this.powerMainRFIDReader_Antena_6.ValueChanged += new System.EventHandler(this.powerMainRFIDReader_Antena_6_ValueChanged);
 			// 
 			// label7
 			// 
@@ -430,6 +433,7 @@ namespace RenvoMex.SelmeNo.Manager
 			this.powerMainRFIDReader_Antena_5.Text = "Vrednost";
 			this.powerMainRFIDReader_Antena_5.TransmitPowerValues = null;
 			this.powerMainRFIDReader_Antena_5.Value = 50;
+			this.powerMainRFIDReader_Antena_5.ValueChanged += new System.EventHandler(this.powerMainRFIDReader_Antena_5_ValueChanged);
 			// 
 			// label6
 			// 
@@ -469,6 +473,7 @@ namespace RenvoMex.SelmeNo.Manager
 			this.powerMainRFIDReader_Antena_4.Text = "Vrednost";
 			this.powerMainRFIDReader_Antena_4.TransmitPowerValues = null;
 			this.powerMainRFIDReader_Antena_4.Value = 50;
+			this.powerMainRFIDReader_Antena_4.ValueChanged += new System.EventHandler(this.powerMainRFIDReader_Antena_4_ValueChanged);
 			// 
 			// label2
 			// 
@@ -508,6 +513,7 @@ namespace RenvoMex.SelmeNo.Manager
 			this.powerMainRFIDReader_Antena_3.Text = "Vrednost";
 			this.powerMainRFIDReader_Antena_3.TransmitPowerValues = null;
 			this.powerMainRFIDReader_Antena_3.Value = 50;
+			this.powerMainRFIDReader_Antena_3.ValueChanged += new System.EventHandler(this.powerMainRFIDReader_Antena_3_ValueChanged);
 			// 
 			// label1
 			// 
