@@ -464,6 +464,9 @@ namespace RenvoMex.SelmeNo.Manager
 				// it is reported the same way as a network failure.
 				RestClient restClient = new RestClient(txtMetakockaConnectionString.Text);
 				IRestResponse restResponse = restClient.Execute(new RestRequest());
+				// RestSharp does not throw when the connection fails; its error is thrown here so the
+				// message gives the connection's reason.
+				if (restResponse.ErrorException != null) { throw restResponse.ErrorException; }
 				string responseContent = restResponse.Content;
 				RootObject location = JsonConvert.DeserializeObject<RootObject>(responseContent);
 
