@@ -106,6 +106,18 @@ namespace RenvoMex.SelmeNo.Manager.Tests
         }
 
         /// <summary>
+        /// Settings that name the LEOSS stand-in, with the log going to its SystemLog as the
+        /// program's start sets it.
+        /// </summary>
+        public static Settings LogToLeoss()
+        {
+            Settings settings = new Settings();
+            settings.LEOSS_Settings.txtLeossConnectionString = LeossConnectionString;
+            Serilog.Log.Logger = new Serilog.LoggerConfiguration().WriteTo.Sink(new SystemLogSink(settings)).CreateLogger();
+            return settings;
+        }
+
+        /// <summary>
         /// A clean settings folder: the program starts from its defaults.
         /// </summary>
         public static Settings FreshSettings()
