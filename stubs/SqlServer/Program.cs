@@ -23,15 +23,18 @@ static class Program
             return 2;
         }
 
-        string connectionString = new SqliteConnectionStringBuilder { DataSource = args[1], DefaultTimeout = 30 }.ToString();
+        databaseFile = args[1];
+        string connectionString = new SqliteConnectionStringBuilder { DataSource = databaseFile, DefaultTimeout = 30, Pooling = false, ForeignKeys = false }.ToString();
+        string schema = string.Join("\n", File.ReadAllLines(args[2]).Where(line => !line.TrimStart().StartsWith("--")));
+        string[] statements = schema.Split(';').Where(s => s.Trim().Length > 0).ToArray();
+        tables = statements.Select(s => Regex.Match(s, @"CREATE\s+TABLE\s+(\w+)", RegexOptions.IgnoreCase).Groups[1].Value).ToArray();
         using (SqliteConnection db = OpenDatabase(connectionString))
         {
-            string schema = string.Join("\n", File.ReadAllLines(args[2]).Where(line => !line.TrimStart().StartsWith("--")));
-            foreach (string statement in schema.Split(';').Where(s => s.Trim().Length > 0))
+            foreach (string statement in statements)
             {
                 using (SqliteCommand command = db.CreateCommand())
                 {
-                    command.CommandText = TSql.Rewrite(statement);
+                    command.CommandText = Regex.Replace(TSql.Rewrite(statement), @"(CREATE TABLE IF NOT EXISTS )(\w+)", "$1t_$2.$2");
                     command.ExecuteNonQuery();
                 }
             }
@@ -47,10 +50,28 @@ static class Program
         }
     }
 
+    static string databaseFile;
+    static string[] tables;
+
+    /// <summary>
+    /// SQLite locks a whole file where SQL Server locks rows, so each table lives in a file of its
+    /// own (attached as t_name), and a transaction open on one table does not block writes to the
+    /// others (such as a SystemLog row written while an order is rolled back). Foreign keys, which
+    /// SQLite cannot check across files, are left unchecked.
+    /// </summary>
     static SqliteConnection OpenDatabase(string connectionString)
     {
         SqliteConnection db = new SqliteConnection(connectionString);
         db.Open();
+        foreach (string table in tables)
+        {
+            using (SqliteCommand attach = db.CreateCommand())
+            {
+                attach.CommandText = "ATTACH DATABASE @file AS t_" + table;
+                attach.Parameters.AddWithValue("@file", databaseFile + "-" + table);
+                attach.ExecuteNonQuery();
+            }
+        }
         db.CreateFunction("getdate", () => TSql.Format(DateTime.Now));
         db.CreateFunction("dateadd", (string part, long amount, string date) => TSql.DateAdd(part, amount, date));
         db.CreateFunction("convert13", (string date) => date == null ? null : DateTime.Parse(date, CultureInfo.InvariantCulture).ToString("dd MMM yyyy HH:mm:ss:fff", CultureInfo.InvariantCulture));

@@ -28,6 +28,7 @@ class TdsSession
     {
         this.client = client;
         this.db = db;
+        client.NoDelay = true;
         stream = client.GetStream();
     }
 
@@ -103,9 +104,10 @@ class TdsSession
         {
             int length = Math.Min(packetSize - 8, data.Length - offset);
             bool last = offset + length == data.Length;
-            byte[] header = { Reply, (byte)(last ? 1 : 0), (byte)((length + 8) >> 8), (byte)(length + 8), 0, 0, packetId++, 0 };
-            stream.Write(header, 0, 8);
-            stream.Write(data, offset, length);
+            byte[] packet = new byte[length + 8];
+            new byte[] { Reply, (byte)(last ? 1 : 0), (byte)((length + 8) >> 8), (byte)(length + 8), 0, 0, packetId++, 0 }.CopyTo(packet, 0);
+            Array.Copy(data, offset, packet, 8, length);
+            stream.Write(packet, 0, packet.Length);
             offset += length;
         } while (offset < data.Length);
         stream.Flush();
@@ -160,7 +162,7 @@ class TdsSession
             switch (request)
             {
                 case 5: // BEGIN
-                    transaction = db.BeginTransaction();
+                    transaction = db.BeginTransaction(deferred: true);
                     descriptor = BitConverter.GetBytes(++transactionId);
                     reply.EnvChange(8, TdsWriter.BVarByte(descriptor), TdsWriter.BVarByte(new byte[0]));
                     break;
