@@ -91,14 +91,8 @@ static class TSql
 
     public static string DateAdd(string part, long amount, string date)
     {
-        DateTime from = DateTime.Parse(date, CultureInfo.InvariantCulture);
-        switch (part.ToLowerInvariant())
-        {
-            case "day": return Format(from.AddDays(amount));
-            case "hour": return Format(from.AddHours(amount));
-            case "minute": return Format(from.AddMinutes(amount));
-            default: throw new NotSupportedException("DATEADD " + part);
-        }
+        if (!part.Equals("day", StringComparison.OrdinalIgnoreCase)) throw new NotSupportedException("DATEADD " + part);
+        return Format(DateTime.Parse(date, CultureInfo.InvariantCulture).AddDays(amount));
     }
 
     public static string Rewrite(string sql)

@@ -1,6 +1,6 @@
 // One client connection of the SQL Server stand-in: the TDS 7.4 messages that System.Data.SqlClient
 // sends (PRELOGIN without encryption, LOGIN7, SQLBatch, RPC sp_executesql, transaction manager
-// requests, attention), answered from SQLite.
+// requests), answered from SQLite.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -11,9 +11,9 @@ using Microsoft.Data.Sqlite;
 
 class TdsSession
 {
-    const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Attention = 0x06, TransactionManager = 0x0E, Login7 = 0x10, PreLogin = 0x12;
-    const ushort DoneCount = 0x10, DoneError = 0x02, DoneAttention = 0x20;
-    const byte CmdSelect = 0xC1, CmdInsert = 0xC3, CmdDelete = 0xC4, CmdUpdate = 0xC5;
+    const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, TransactionManager = 0x0E, Login7 = 0x10, PreLogin = 0x12;
+    const ushort DoneCount = 0x10, DoneError = 0x02;
+    const byte CmdSelect = 0xC1, CmdInsert = 0xC3, CmdUpdate = 0xC5;
     static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 }; // SQL_Latin1_General_CP1_CI_AS
 
     readonly TcpClient client;
@@ -48,7 +48,6 @@ class TdsSession
                     case SqlBatch: Execute(reply, payload, false); break;
                     case Rpc: Execute(reply, payload, true); break;
                     case TransactionManager: ManageTransaction(reply, payload); break;
-                    case Attention: reply.Done(0xFD, DoneAttention, 0, 0); break;
                     default: throw new InvalidDataException("TDS message type 0x" + type.ToString("X2") + " is not supported");
                 }
                 WriteMessage(reply.ToArray());
@@ -205,7 +204,7 @@ class TdsSession
                     if (rows.FieldCount > 0) count = WriteRows(reply, rows);
                     rows.Close();
                     string verb = sql.TrimStart().Split(' ', '\t', '\r', '\n')[0].ToUpperInvariant();
-                    byte curCmd = verb == "SELECT" ? CmdSelect : verb == "INSERT" ? CmdInsert : verb == "UPDATE" ? CmdUpdate : verb == "DELETE" ? CmdDelete : (byte)0;
+                    byte curCmd = verb == "SELECT" ? CmdSelect : verb == "INSERT" ? CmdInsert : verb == "UPDATE" ? CmdUpdate : (byte)0;
                     if (curCmd != CmdSelect) count = Math.Max(rows.RecordsAffected, 0);
                     reply.Done(doneToken, DoneCount, curCmd, count);
                 }
@@ -264,7 +263,6 @@ class TdsSession
                 case 'i': reply.Bytes(new byte[] { 0x26, 4 }); break;
                 case 'b': reply.Bytes(new byte[] { 0x68, 1 }); break;
                 case 'd': reply.Bytes(new byte[] { 0x6A, 9, 18, 4 }); break;
-                case 'f': reply.Bytes(new byte[] { 0x6D, 8 }); break;
                 default: reply.Byte(0xE7); reply.UInt16(0xFFFF); reply.Bytes(Collation); break;
             }
             reply.Bytes(TdsWriter.BVarChar(rows.GetName(i)));
@@ -287,7 +285,6 @@ class TdsSession
                     case 'l': reply.Byte(8); reply.Bytes(BitConverter.GetBytes(Convert.ToInt64(value))); break;
                     case 'i': reply.Byte(4); reply.Bytes(BitConverter.GetBytes(Convert.ToInt32(value))); break;
                     case 'b': reply.Byte(1); reply.Byte((byte)(Convert.ToBoolean(value) ? 1 : 0)); break;
-                    case 'f': reply.Byte(8); reply.Bytes(BitConverter.GetBytes(Convert.ToDouble(value))); break;
                     case 'd':
                         decimal number = Math.Round(Convert.ToDecimal(value, CultureInfo.InvariantCulture), 4);
                         reply.Byte(9);
@@ -312,7 +309,7 @@ class TdsSession
 
     /// <summary>
     /// The SQL Server type of a column: from its declared type, else from its first value.
-    /// l bigint, i int, b bit, d decimal(18,4), f float, s nvarchar(max).
+    /// l bigint, i int, b bit, d decimal(18,4), s nvarchar(max).
     /// </summary>
     static char ColumnType(SqliteDataReader rows, int ordinal, List<object[]> values)
     {
@@ -326,7 +323,6 @@ class TdsSession
         foreach (object[] row in values)
         {
             if (row[ordinal] is long) return 'l';
-            if (row[ordinal] is double) return 'f';
             if (!(row[ordinal] is DBNull)) return 's';
         }
         return 's';
@@ -373,14 +369,6 @@ class TdsReader
             case 0x68: // BITN
                 Byte();
                 return Byte() == 0 ? null : (object)(Byte() != 0);
-            case 0x6D: // FLTN
-            {
-                Byte();
-                int length = Byte();
-                if (length == 0) return null;
-                byte[] raw = Bytes(length);
-                return length == 4 ? BitConverter.ToSingle(raw, 0) : BitConverter.ToDouble(raw, 0);
-            }
             case 0x6A: // DECIMALN
             case 0x6C: // NUMERICN
             {
@@ -399,29 +387,22 @@ class TdsReader
                 Byte();
                 int length = Byte();
                 if (length == 0) return null;
-                DateTime date;
-                if (length == 4) date = new DateTime(1900, 1, 1).AddDays(UInt16()).AddMinutes(UInt16());
-                else date = new DateTime(1900, 1, 1).AddDays((int)UInt32()).AddMilliseconds(Math.Round(UInt32() * 10 / 3.0));
-                return TSql.Format(date);
+                return TSql.Format(new DateTime(1900, 1, 1).AddDays((int)UInt32()).AddMilliseconds(Math.Round(UInt32() * 10 / 3.0)));
             }
             case 0xE7: // NVARCHAR
-            case 0xEF: // NCHAR
-            case 0xA7: // VARCHAR
-            case 0xAF: // CHAR
             {
                 int maxLength = UInt16();
                 Bytes(5); // collation
-                Encoding encoding = type == 0xE7 || type == 0xEF ? Encoding.Unicode : Encoding.Latin1;
                 if (maxLength != 0xFFFF)
                 {
                     int length = UInt16();
-                    return length == 0xFFFF ? null : encoding.GetString(Bytes(length));
+                    return length == 0xFFFF ? null : Encoding.Unicode.GetString(Bytes(length));
                 }
                 ulong total = UInt64();
                 if (total == ulong.MaxValue) return null;
                 MemoryStream text = new MemoryStream();
                 for (uint chunk = UInt32(); chunk > 0; chunk = UInt32()) text.Write(Bytes((int)chunk), 0, (int)chunk);
-                return encoding.GetString(text.ToArray());
+                return Encoding.Unicode.GetString(text.ToArray());
             }
             default:
                 throw new NotSupportedException("Parameter type 0x" + type.ToString("X2") + " is not supported.");
