@@ -37,8 +37,9 @@ namespace RenvoMex.SelmeNo.Manager.Tests
                 Assert.StartsWith("|Napaka pri povezavi na Siemens:\r\nTCP : Connection failed", Assert.Single(messages));
 
                 Ui.Field<TextBox>(form, "txtSiemensRack").Text = "x";
-                messages = Ui.Messages(() => Assert.Throws<FormatException>(() => Ui.Press(form, "btnSiemensTestConnection")));
-                Assert.StartsWith("|Napaka pri povezovanju na Siemens kontroler: ", Assert.Single(messages));
+                messages = Ui.Messages(() => Ui.Press(form, "btnSiemensTestConnection"));
+                Assert.Equal("|Napaka pri povezovanju na Siemens kontroler: Input string was not in a correct format.", Assert.Single(messages));
+                Assert.True(form.Visible);
             });
         }
 

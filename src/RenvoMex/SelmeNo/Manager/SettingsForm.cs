@@ -433,7 +433,6 @@ namespace RenvoMex.SelmeNo.Manager
 				System.Windows.Forms.Cursor.Current = Cursors.Default;
 
 				MessageBox.Show("Napaka pri povezovanju na Siemens kontroler: " + x.Message);
-				throw;
 			}
 		}
 
