@@ -61,6 +61,7 @@ namespace RenvoMex.SelmeNo.Manager.Tests
             Assert.Equal("/slike/" + soId + ".jpg", listed.image_link);
             Assert.Equal(soId, listed.so_id);
             Assert.Matches(@"^\d\d \w{3} \d{4} \d\d:\d\d:\d\d:\d{3}$", listed.insertDT);
+            Assert.Equal(listed.insertDT, SQLFunctions.GetOrderHead(id, settings).insertDT);
         }
 
         [Fact]

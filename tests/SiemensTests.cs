@@ -63,7 +63,7 @@ namespace RenvoMex.SelmeNo.Manager.Tests
         }
 
         [Fact]
-        public void FailedWriteReturnsTheCodeAndEndsInTheEventLog()
+        public void FailedWriteOrReadEndsInTheEventLog()
         {
             Settings settings = PlcAt("127.0.0.6");
             S7Client plc = null;
@@ -74,6 +74,11 @@ namespace RenvoMex.SelmeNo.Manager.Tests
             LogViewItem logged = SQLFunctions.ReadEventLog(settings)[0];
             Assert.Equal("Zapisovanje INT16 spodletelo!", logged.Napaka);
             Assert.Equal("Error", logged.Level);
+            Assert.Equal("Napaka:CPU : Item not available (data block does not exist)", Assert.Single(logged.TraceData).Sporocilo);
+
+            Assert.Equal(-1, SiemensFunctions.ReadPLC_Int16(plc, 500, 0));
+            logged = SQLFunctions.ReadEventLog(settings)[0];
+            Assert.Equal("Branje Int16 spodletelo!", logged.Napaka);
             Assert.Equal("Napaka:CPU : Item not available (data block does not exist)", Assert.Single(logged.TraceData).Sporocilo);
         }
 

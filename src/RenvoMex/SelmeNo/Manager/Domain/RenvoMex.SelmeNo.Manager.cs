@@ -112,6 +112,11 @@ namespace RenvoMex.SelmeNo.Manager.Domain
 
                 int result = siemensClient.ReadArea(S7Consts.S7AreaDB, Datablock, startByte, 1, S7Consts.S7WLInt, buffer);
 
+                if (result != 0)
+                {
+                    throw new Exception("Napaka:" + siemensClient.ErrorText(result));
+                }
+
                 // S7.GetIntAt decodes the big-endian word itself, so no manual reverse is needed
                 // on read.
                 Int16 value = (Int16)S7.GetIntAt(buffer, 0);
@@ -123,7 +128,7 @@ namespace RenvoMex.SelmeNo.Manager.Domain
                 GeneralFunctions.LogEvent(GeneralFunctions.GetCurrentMethod(), new Exception("Branje Int16 spodletelo!", ex), GeneralFunctions.ProgramVersion);
             }
 
-            // -1 is returned only when an exception is thrown. Because it is also a valid INT16
+            // -1 is returned only when the read fails or an exception is thrown. Because it is also a valid INT16
             // value, callers cannot tell it apart from a real reading.
             return -1;
         }
@@ -462,10 +467,9 @@ namespace RenvoMex.SelmeNo.Manager.Domain
                                             sqlCom.Parameters.AddWithValue("@amount", detail.amount);
                                             sqlCom.ExecuteNonQuery();
                                         }
-                                        // Counted just before the commit. If the commit itself
-                                        // throws, that exception is not caught here.
-                                        counter++;
                                         transaction.Commit();
+                                        // Counted only once the commit has succeeded.
+                                        counter++;
                                     }
                                     catch (Exception ex)
                                     {
@@ -494,8 +498,7 @@ namespace RenvoMex.SelmeNo.Manager.Domain
                 {
                     sqlCon.Open();
 
-                    // insertDT here is the current server time, not the stored insert time.
-                    sqlCom.CommandText = " SELECT id, so_id, tracking_code, convert(varchar, getdate(), 13) insertDT FROM order_document " +
+                    sqlCom.CommandText = " SELECT id, so_id, tracking_code, convert(varchar, insertDT, 13) insertDT FROM order_document " +
                         " WHERE id = @id " +
                         " ORDER BY id DESC";
 
