@@ -467,10 +467,10 @@ namespace RenvoMex.SelmeNo.Manager
 				// message gives the connection's reason.
 				if (restResponse.ErrorException != null) { throw restResponse.ErrorException; }
 				string responseContent = restResponse.Content;
+				if (string.IsNullOrEmpty(responseContent)) { throw new Exception("Rezultat poizvedbe je NULL"); }
 				RootObject location = JsonConvert.DeserializeObject<RootObject>(responseContent);
 
-				if (responseContent == null) { throw new Exception("Rezultat poizvedbe je NULL"); }
-				else { if (location.success) { MessageBox.Show("Povezava OK!"); } else { throw new Exception(location.msg); }; }
+				if (location.success) { MessageBox.Show("Povezava OK!"); } else { throw new Exception(location.msg); }
 			}
 			catch (Exception v)
 			{
