@@ -119,7 +119,7 @@ namespace ValleDor.SupportClasses
             }
 
             // Text with value
-            string valTxt = GetPowerInWatts(value) + " W (index:" + transmitPowerValues?[GetPowerIndex(value)] + ")";
+            string valTxt = GetPowerInWatts(value) + " W (index:" + GetPowerIndex(value) + ")";
             selectedPowerIndex = GetPowerIndex(value);
             SizeF size = pe.Graphics.MeasureString(valTxt, SystemFonts.SmallCaptionFont);
             pe.Graphics.DrawString(valTxt, SystemFonts.SmallCaptionFont, Brushes.Black, this.Width - size.Width - 5, 0);
