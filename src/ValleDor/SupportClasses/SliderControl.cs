@@ -85,7 +85,7 @@ namespace ValleDor.SupportClasses
             {
                 // Bar width is proportional to value / MaxValue, using integer division. With
                 // Width 201, MaxValue 100 and value 50, this gives 50 * 200 / 100 - 1 = 99 pixels.
-                int numericval = (int)(value * (Width - 1)) / (int)MaxValue - 1;
+                int numericval = value * (Width - 1) / MaxValue - 1;
                 if (numericval == 0)
                     numericval = 1;
                 Rectangle r = new Rectangle(0, 0, numericval > MaxWidth ? MaxWidth : numericval, Height - 1);
@@ -129,10 +129,10 @@ namespace ValleDor.SupportClasses
         {
             // Maps the click X onto 0..MaxValue, then clamps to MinValue..MaxValue. With Width 200
             // and MaxValue 100, X = 99 gives (100 * 100) / 200 = 50.
-            int newVal = ((click_point.X + 1) * (int)MaxValue / Width);
+            int newVal = (click_point.X + 1) * MaxValue / Width;
             if (newVal < MinValue)
-                newVal = (int)MinValue;
-            value = newVal > MaxValue ? (int)MaxValue : newVal;
+                newVal = MinValue;
+            value = newVal > MaxValue ? MaxValue : newVal;
 
             // Refresh paints synchronously, and OnPaint updates selectedPowerIndex, so
             // ValueChanged handlers already see the new index.

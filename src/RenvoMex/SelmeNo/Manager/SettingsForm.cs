@@ -127,8 +127,8 @@ namespace RenvoMex.SelmeNo.Manager
 				// transmitPowerValues[10]. An empty combo converts to port 0. A port missing from
 				// the dictionary throws, the rest of the sliders keep their old values, and the
 				// error goes to the message box.
-				powerMainRFIDReader_Antena_1.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_1.SelectedItem)].TransmitPowerIndex];
-				powerMainRFIDReader_Antena_2.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_2.SelectedItem)].TransmitPowerIndex];
+				powerMainRFIDReader_Antena_1.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_1.SelectedItem)].TransmitPowerIndex];
+				powerMainRFIDReader_Antena_2.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_2.SelectedItem)].TransmitPowerIndex];
 			}
 			catch (Exception e)
 			{
@@ -151,14 +151,14 @@ namespace RenvoMex.SelmeNo.Manager
 
 				// Same mapping for all eight antennas. The first lookup that fails stops the
 				// sequence, so the sliders after it are not updated.
-				powerMainRFIDReader_Antena_1.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_1.SelectedItem)].TransmitPowerIndex];
-				powerMainRFIDReader_Antena_2.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_2.SelectedItem)].TransmitPowerIndex];
-				powerMainRFIDReader_Antena_3.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_3.SelectedItem)].TransmitPowerIndex];
-				powerMainRFIDReader_Antena_4.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_4.SelectedItem)].TransmitPowerIndex];
-				powerMainRFIDReader_Antena_5.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_5.SelectedItem)].TransmitPowerIndex];
-				powerMainRFIDReader_Antena_6.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_6.SelectedItem)].TransmitPowerIndex];
-				powerMainRFIDReader_Antena_7.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_7.SelectedItem)].TransmitPowerIndex];
-				powerMainRFIDReader_Antena_8.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_8.SelectedItem)].TransmitPowerIndex];
+				powerMainRFIDReader_Antena_1.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_1.SelectedItem)].TransmitPowerIndex];
+				powerMainRFIDReader_Antena_2.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_2.SelectedItem)].TransmitPowerIndex];
+				powerMainRFIDReader_Antena_3.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_3.SelectedItem)].TransmitPowerIndex];
+				powerMainRFIDReader_Antena_4.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_4.SelectedItem)].TransmitPowerIndex];
+				powerMainRFIDReader_Antena_5.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_5.SelectedItem)].TransmitPowerIndex];
+				powerMainRFIDReader_Antena_6.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_6.SelectedItem)].TransmitPowerIndex];
+				powerMainRFIDReader_Antena_7.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_7.SelectedItem)].TransmitPowerIndex];
+				powerMainRFIDReader_Antena_8.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbMainRFIDReader_AntenaOutputChannel_8.SelectedItem)].TransmitPowerIndex];
 			}
 			catch (Exception e)
 			{
@@ -173,8 +173,8 @@ namespace RenvoMex.SelmeNo.Manager
 				powerValjiIzhod_Antena_1.TransmitPowerValues = transmitPowerValues;
 				powerValjiIzhod_Antena_2.TransmitPowerValues = transmitPowerValues;
 
-				powerValjiIzhod_Antena_1.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbValjiIzhod_AntenaOutputChannel_1.SelectedItem)].TransmitPowerIndex];
-				powerValjiIzhod_Antena_2.Value = transmitPowerValues[(int)antenaConfigs[Convert.ToUInt16(cbValjiIzhod_AntenaOutputChannel_2.SelectedItem)].TransmitPowerIndex];
+				powerValjiIzhod_Antena_1.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbValjiIzhod_AntenaOutputChannel_1.SelectedItem)].TransmitPowerIndex];
+				powerValjiIzhod_Antena_2.Value = transmitPowerValues[antenaConfigs[Convert.ToUInt16(cbValjiIzhod_AntenaOutputChannel_2.SelectedItem)].TransmitPowerIndex];
 			}
 			catch (Exception e)
 			{
@@ -213,7 +213,7 @@ namespace RenvoMex.SelmeNo.Manager
 			txtMainRFIDReader_IP.Text = appSettings.MainRFIDReaderSettings.txtMainRFIDReader_IP;
 			// A stored dwell time under the control's 50 ms minimum, such as 0 from a missing
 			// setting, is replaced by the default instead of being assigned.
-			numMainRFIDReader_ReadDwellTime.Value = ((decimal)appSettings.MainRFIDReaderSettings.numMainRFIDReader_ReadDwellTime < numMainRFIDReader_ReadDwellTime.Minimum) ? StaticValues.defaultAntenaDwellTime : (decimal)appSettings.MainRFIDReaderSettings.numMainRFIDReader_ReadDwellTime;
+			numMainRFIDReader_ReadDwellTime.Value = (appSettings.MainRFIDReaderSettings.numMainRFIDReader_ReadDwellTime < numMainRFIDReader_ReadDwellTime.Minimum) ? StaticValues.defaultAntenaDwellTime : appSettings.MainRFIDReaderSettings.numMainRFIDReader_ReadDwellTime;
 			// IndexOf returns -1 when the stored channel is not among the combo items, which
 			// leaves the combo with no selection.
 			cbMainRFIDReader_AntenaOutputChannel_1.SelectedIndex = cbMainRFIDReader_AntenaOutputChannel_1.Items.IndexOf(appSettings.MainRFIDReaderSettings.cbMainRFIDReader_AntenaOutputChannel_1);

@@ -70,13 +70,13 @@ namespace RenvoMex.SelmeNo.Manager
             // the reader's own numbering.
             foreach (ushort availableAntenna in reader.Config.Antennas.AvailableAntennas)
             {
-                if ((reader.Config.Antennas[availableAntenna].GetPhysicalProperties()).IsConnected)
+                if (reader.Config.Antennas[availableAntenna].GetPhysicalProperties().IsConnected)
                 {
-                    statusControl.SetAntennaStatus((ushort)availableAntenna, true);
+                    statusControl.SetAntennaStatus(availableAntenna, true);
                 }
                 else
                 {
-                    statusControl.SetAntennaStatus((ushort)availableAntenna, false);
+                    statusControl.SetAntennaStatus(availableAntenna, false);
                 }
             }
         }

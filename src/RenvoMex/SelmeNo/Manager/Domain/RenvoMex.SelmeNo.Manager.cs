@@ -119,9 +119,7 @@ namespace RenvoMex.SelmeNo.Manager.Domain
 
                 // S7.GetIntAt decodes the big-endian word itself, so no manual reverse is needed
                 // on read.
-                Int16 value = (Int16)S7.GetIntAt(buffer, 0);
-
-                return value;
+                return S7.GetIntAt(buffer, 0);
             }
             catch (Exception ex)
             {
@@ -176,7 +174,7 @@ namespace RenvoMex.SelmeNo.Manager.Domain
         /// </summary>
         public static bool ReadPLC_Boolean(S7Client siemensClient, int Datablock, int startByte, Enumerators.BitLocation bit)
         {
-            bool value = new bool();
+            bool value = false;
 
             try
             {
@@ -274,7 +272,7 @@ namespace RenvoMex.SelmeNo.Manager.Domain
                         LogViewItem item = new LogViewItem();
 
                         // Delitev napak in podrobnosti na posamezne kose. TRACE IZPAD
-                        string[] splitted = (row["Message"].ToString()).Split(';');
+                        string[] splitted = row["Message"].ToString().Split(';');
 
                         // Split always returns at least one element, so this branch always runs.
                         // An empty message gives an empty error and no trace lines.
@@ -301,8 +299,6 @@ namespace RenvoMex.SelmeNo.Manager.Domain
 
         internal static List<OrderDocumentDetail> GetOrderDetails(int orderId, Settings appSettings)
         {
-            List<OrderDocumentDetail> result = new List<OrderDocumentDetail>();
-
             using (SqlConnection sqlCon = new SqlConnection(appSettings.LEOSS_Settings.txtLeossConnectionString))
             {
                 using (SqlCommand sqlCom = new SqlCommand("", sqlCon))
@@ -337,8 +333,6 @@ namespace RenvoMex.SelmeNo.Manager.Domain
 
         internal static List<OrderDocumentHead> GetAllOrdersHeads(Settings appSettings)
         {
-            List<OrderDocumentHead> result = new List<OrderDocumentHead>();
-
             using (SqlConnection sqlCon = new SqlConnection(appSettings.LEOSS_Settings.txtLeossConnectionString))
             {
                 using (SqlCommand sqlCom = new SqlCommand("", sqlCon))
@@ -490,8 +484,6 @@ namespace RenvoMex.SelmeNo.Manager.Domain
 
         internal static OrderDocumentHead GetOrderHead(int orderId, Settings appSettings)
         {
-            OrderDocumentHead Info = new OrderDocumentHead();
-
             using (SqlConnection sqlCon = new SqlConnection(appSettings.LEOSS_Settings.txtLeossConnectionString))
             {
                 using (SqlCommand sqlCom = new SqlCommand("", sqlCon))
