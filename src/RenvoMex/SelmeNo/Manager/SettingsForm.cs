@@ -38,7 +38,7 @@ namespace RenvoMex.SelmeNo.Manager
 			// before IndexOf can find the stored channel, and channels stored as 0 need their
 			// default port first.
 			FillControlsFromSettings();
-			ToggleMainRDIDReaderSettings();
+			ToggleMainRFIDReaderSettings();
 			// The title shows the full path of the settings file under the local application data
 			// folder.
 			this.Text = "Nastavitve: " + Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Settings.applicationSubfolder, Settings.settingsFileName);
@@ -68,7 +68,7 @@ namespace RenvoMex.SelmeNo.Manager
 			// the reader the rest of the program uses.
 			ToggleConnection(mainForm.rfidReader, txtMainRFIDReader_IP.Text, toggleMainRFIDReaderConnect.IsOn);
 			// Update settings controls too
-			ToggleMainRDIDReaderSettings();
+			ToggleMainRFIDReaderSettings();
 		}
 
 		/// <summary>
@@ -98,7 +98,7 @@ namespace RenvoMex.SelmeNo.Manager
 			}
 		}
 
-		private void ToggleMainRDIDReaderSettings()
+		private void ToggleMainRFIDReaderSettings()
 		{
 			// The switch follows the reader's real state rather than the user's request, so a
 			// failed or rejected connect puts it back to off.
@@ -468,9 +468,9 @@ namespace RenvoMex.SelmeNo.Manager
 				if (restResponse.ErrorException != null) { throw restResponse.ErrorException; }
 				string responseContent = restResponse.Content;
 				if (string.IsNullOrEmpty(responseContent)) { throw new Exception("Rezultat poizvedbe je NULL"); }
-				RootObject location = JsonConvert.DeserializeObject<RootObject>(responseContent);
+				RootObject result = JsonConvert.DeserializeObject<RootObject>(responseContent);
 
-				if (location.success) { MessageBox.Show("Povezava OK!"); } else { throw new Exception(location.msg); }
+				if (result.success) { MessageBox.Show("Povezava OK!"); } else { throw new Exception(result.msg); }
 			}
 			catch (Exception v)
 			{

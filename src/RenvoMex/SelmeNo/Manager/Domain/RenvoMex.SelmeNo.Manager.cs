@@ -310,16 +310,16 @@ namespace RenvoMex.SelmeNo.Manager.Domain
                     sqlCom.Parameters.Clear();
                     sqlCom.Parameters.AddWithValue("@orderId", orderId);
 
-                    DataTable dtError = new DataTable();
+                    DataTable dtDetails = new DataTable();
 
                     using (SqlDataAdapter adap = new SqlDataAdapter(sqlCom))
                     {
-                        adap.Fill(dtError);
+                        adap.Fill(dtDetails);
                     }
 
                     // The id_order_document column is read but not mapped. A NULL in sku would
                     // give an empty string, while a NULL in rfid or amount would throw.
-                    return dtError.AsEnumerable().Select(row => new OrderDocumentDetail
+                    return dtDetails.AsEnumerable().Select(row => new OrderDocumentDetail
                     {
                         id = Convert.ToInt32(row["id"]),
                         sku = Convert.ToString(row["sku"]),
@@ -342,16 +342,16 @@ namespace RenvoMex.SelmeNo.Manager.Domain
                     sqlCom.CommandText = " SELECT id, so_id, tracking_code, image_link, convert(varchar, insertDT, 13) insertDT FROM order_document " +
                                          "ORDER BY id DESC";
 
-                    DataTable dtError = new DataTable();
+                    DataTable dtHeads = new DataTable();
 
                     using (SqlDataAdapter adap = new SqlDataAdapter(sqlCom))
                     {
-                        adap.Fill(dtError);
+                        adap.Fill(dtHeads);
                     }
 
                     // Every head gets a single empty detail placeholder. The real lines are loaded
                     // separately through GetOrderDetails.
-                    return dtError.AsEnumerable().Select(row => new OrderDocumentHead
+                    return dtHeads.AsEnumerable().Select(row => new OrderDocumentHead
                     {
                         id = Convert.ToInt32(row["id"]),
                         so_id = Convert.ToInt64(row["so_id"]),
@@ -497,28 +497,28 @@ namespace RenvoMex.SelmeNo.Manager.Domain
                     sqlCom.Parameters.Clear();
                     sqlCom.Parameters.AddWithValue("@id", orderId);
 
-                    DataTable dtError = new DataTable();
+                    DataTable dtHead = new DataTable();
 
                     using (SqlDataAdapter adap = new SqlDataAdapter(sqlCom))
                     {
-                        adap.Fill(dtError);
+                        adap.Fill(dtHead);
                     }
 
                     // The id must match exactly one row. Zero or several rows throw, and the
                     // message reports the count.
-                    if (dtError.Rows.Count == 1)
+                    if (dtHead.Rows.Count == 1)
                     {
                         return new OrderDocumentHead
                         {
-                            id = Convert.ToInt32(dtError.Rows[0]["id"]),
-                            so_id = Convert.ToInt64(dtError.Rows[0]["so_id"]),
-                            tracking_code = Convert.ToString(dtError.Rows[0]["tracking_code"]),
-                            insertDT = Convert.ToString(dtError.Rows[0]["insertDT"])
+                            id = Convert.ToInt32(dtHead.Rows[0]["id"]),
+                            so_id = Convert.ToInt64(dtHead.Rows[0]["so_id"]),
+                            tracking_code = Convert.ToString(dtHead.Rows[0]["tracking_code"]),
+                            insertDT = Convert.ToString(dtHead.Rows[0]["insertDT"])
                         };
                     }
                     else
                     {
-                        throw new Exception(string.Format("Napaka pri pridobivanju glave. Za naročilo id {0} obstaja {1} glav", orderId, dtError.Rows.Count));
+                        throw new Exception(string.Format("Napaka pri pridobivanju glave. Za naročilo id {0} obstaja {1} glav", orderId, dtHead.Rows.Count));
                     }
                 }
             }
